@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine (4.x API): only the members that src/ calls, holding what the engine would.
+// A plain stand-in for the Unity engine: only the members that src/ calls.
 namespace UnityEngine;
 
 public static class Debug { public static void Log(object message) => System.Console.WriteLine(message); }

@@ -3,19 +3,15 @@ using Xunit;
 
 public class Tests
 {
-    static T On<T>(string name) where T : MonoBehaviour, new() => new T { name = name };
-
     [Fact]
     public void ButtonsActOnlyUnderTheirOwnNames()
     {
-        Application.isQuitting = false;
-        Application.loadedLevelName = null;
-        On<ExitButton>("ButtonStart").OnMouseDown();
-        On<StartButton>("ButtonExit").OnMouseDown();
+        new ExitButton { name = "ButtonStart" }.OnMouseDown();
+        new StartButton { name = "ButtonExit" }.OnMouseDown();
         Assert.False(Application.isQuitting);
         Assert.Null(Application.loadedLevelName);
-        On<ExitButton>("ButtonExit").OnMouseDown();
-        On<StartButton>("ButtonStart").OnMouseDown();
+        new ExitButton { name = "ButtonExit" }.OnMouseDown();
+        new StartButton { name = "ButtonStart" }.OnMouseDown();
         Assert.True(Application.isQuitting);
         Assert.Equal("level", Application.loadedLevelName);
     }
@@ -23,8 +19,8 @@ public class Tests
     [Fact]
     public void HoverSoundPlaysOnlyOverMmm()
     {
-        var other = On<HoverSound>("ButtonStart");
-        var mmm = On<HoverSound>("mmm");
+        var other = new HoverSound { name = "ButtonStart" };
+        var mmm = new HoverSound { name = "mmm" };
         other.OnMouseOver();
         mmm.OnMouseOver();
         Assert.False(other.audio.isPlaying);
@@ -32,7 +28,7 @@ public class Tests
     }
 
     [Fact]
-    public void MovieScriptsLoopAndPlayTheirMovieOnTheirOwnMaterial()
+    public void MovieScriptsLoopAndPlayTheirMovie()
     {
         foreach (dynamic script in new MonoBehaviour[] { new LoopingMovie(), new videomenu(), new vidplay() })
         {
