@@ -7,7 +7,7 @@ public class HoverSound : MonoBehaviour
     public void OnMouseOver()
     {
         // Only an object named mmm reacts; OnMouseOver fires every hovered frame.
-        if ("mmm" == this.name)
+        if ("mmm" == this.name && !this.audio.isPlaying)
         {
             this.audio.Play();
         }
